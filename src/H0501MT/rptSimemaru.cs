@@ -10,6 +10,8 @@ namespace H0501MT
 {
     public partial class rptSimemaru : GrapeCity.ActiveReports.SectionReport
     {
+        private DataTable _STaxDt;
+
         public DataTable STaxDt
         {
             get { return _STaxDt; }

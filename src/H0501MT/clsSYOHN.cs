@@ -1,0 +1,9 @@
+namespace clsSYOHN
+{
+    public class mclsSYOHN
+    {
+        public struct Data
+        {
+        }
+    }
+}
