@@ -21,10 +21,10 @@ namespace H0501MT
         public rptSimemaru()
         {
             InitializeComponent();
-            this.DataInitialize += new System.EventHandler(this.rptMT0501_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.rptSimemaru_DataInitialize);
         }
         
-        private void rptMT0501_DataInitialize(object sender, EventArgs e)
+        private void rptSimemaru_DataInitialize(object sender, EventArgs e)
         {
             Fields.Add("SYS_NM");
             Fields.Add("SYS_TEL");
